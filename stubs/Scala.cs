@@ -1,4 +1,4 @@
-// Stand-in for the Scala library (some classes under their mangled names): only the members that the converted code calls.
+// Stand-in for the Scala library: only the members that the converted code calls.
 using System;
 
 namespace scala
@@ -39,9 +39,9 @@ namespace scala
     }
   }
 
-  public sealed class adj : Option
+  public sealed class None : Option
   {
-    public static readonly adj fpx = new adj();
+    public static readonly None Instance = new None();
   }
 
   public sealed class Tuple2 : java.lang.Object
@@ -66,9 +66,9 @@ namespace scala
     }
   }
 
-  public static class aet
+  public static class ProductClass
   {
-    public static void ftj(Product product)
+    public static void init(Product product)
     {
     }
   }
@@ -150,9 +150,9 @@ namespace scala.runtime
     }
   }
 
-  public sealed class dde
+  public sealed class ScalaRunTime
   {
-    public static readonly dde opw = new dde();
+    public static readonly ScalaRunTime Instance = new ScalaRunTime();
 
     public collection.Iterator typedProductIterator(Product x)
     {

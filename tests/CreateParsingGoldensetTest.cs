@@ -62,7 +62,7 @@ public class CreateParsingGoldensetTest
     scala.Tuple2 fields = (scala.Tuple2) ((scala.Some) companion.unapply(companion.apply("Twitter 2014년!", parse))).get();
     Assert.Equal("Twitter 2014년!", fields._1());
     Assert.Same(parse, fields._2());
-    Assert.Same(scala.adj.fpx, companion.unapply(null));
+    Assert.Same(scala.None.Instance, companion.unapply(null));
     Assert.Equal("ParsingExample", companion.toString());
   }
 

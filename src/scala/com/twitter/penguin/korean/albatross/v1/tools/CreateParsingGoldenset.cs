@@ -68,7 +68,7 @@ namespace com.twitter.penguin.korean.v1.tools
       {
         scala.Option none;
         if ((object) x9e == null)
-          none = scala.adj.fpx;
+          none = scala.None.Instance;
         else
           none = new scala.Some((object) new scala.Tuple2((object) x9e.text(), (object) x9e.parse()));
         return none;
@@ -146,7 +146,7 @@ namespace com.twitter.penguin.korean.v1.tools
       {
         this.textValue = text;
         this.parseValue = parse;
-        scala.aet.ftj(this);
+        scala.ProductClass.init(this);
       }
 
       public virtual string text()
@@ -224,21 +224,21 @@ namespace com.twitter.penguin.korean.v1.tools
       [SignatureAttribute("()Lscala/collection/Iterator<Ljava/lang/Object;>;")]
       public virtual scala.collection.Iterator productIterator()
       {
-        return scala.runtime.dde.opw.typedProductIterator(this);
+        return scala.runtime.ScalaRunTime.Instance.typedProductIterator(this);
       }
 
       [LineNumberTable((ushort) 33)]
       [MethodImpl(MethodImplOptions.NoInlining)]
       public override int hashCode()
       {
-        return scala.runtime.dde.opw._hashCode(this);
+        return scala.runtime.ScalaRunTime.Instance._hashCode(this);
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
       [LineNumberTable((ushort) 33)]
       public override string toString()
       {
-        return scala.runtime.dde.opw._toString(this);
+        return scala.runtime.ScalaRunTime.Instance._toString(this);
       }
 
       [LineNumberTable(new byte[] {159, 175, 241, 72, 230, 56})]
