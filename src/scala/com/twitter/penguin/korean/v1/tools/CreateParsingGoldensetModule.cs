@@ -1,12 +1,11 @@
 using com.twitter.penguin.korean.v1.tokenizer;
-using com.twitter.penguin.korean.v1.tools;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-namespace mo
+namespace com.twitter.penguin.korean.v1.tools
 {
-  public sealed class enl
+  public sealed class CreateParsingGoldensetModule
   {
     public static void main(string[] args)
     {

@@ -13,7 +13,7 @@ namespace com.twitter.penguin.korean.v1.tools
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void main(string[] args)
     {
-      mo.enl.main(args);
+      CreateParsingGoldensetModule.main(args);
     }
 
     internal CreateParsingGoldenset()
