@@ -64,14 +64,11 @@ namespace com.twitter.penguin.korean.v1.tools
       [MethodImpl(MethodImplOptions.NoInlining)]
       [LineNumberTable((ushort) 33)]
       [SignatureAttribute("(Lcom/twitter/penguin/korean/v1/tools/CreateParsingGoldenset$ParsingExample;)Lscala/Option<Lscala/Tuple2<Ljava/lang/String;Lscala/collection/Seq<Lcom/twitter/penguin/korean/v1/tokenizer/KoreanTokenizer$KoreanToken;>;>;>;")]
-      public virtual scala.Option unapply(CreateParsingGoldenset.ParsingExample x9e)
+      public virtual scala.Option unapply(CreateParsingGoldenset.ParsingExample example)
       {
-        scala.Option none;
-        if ((object) x9e == null)
-          none = scala.None.Instance;
-        else
-          none = new scala.Some((object) new scala.Tuple2((object) x9e.text(), (object) x9e.parse()));
-        return none;
+        if (example == null)
+          return scala.None.Instance;
+        return new scala.Some(new scala.Tuple2(example.text(), example.parse()));
       }
 
       private object readResolve()
@@ -161,9 +158,9 @@ namespace com.twitter.penguin.korean.v1.tools
       }
 
       [LineNumberTable((ushort) 33)]
-      public virtual bool canEqual(object Obj)
+      public virtual bool canEqual(object that)
       {
-        return Obj is CreateParsingGoldenset.ParsingExample;
+        return that is CreateParsingGoldenset.ParsingExample;
       }
 
       [MethodImpl(MethodImplOptions.NoInlining)]
