@@ -82,7 +82,7 @@ namespace com.twitter.penguin.korean.v1.tools
       [LineNumberTable((ushort) 33)]
       public override object apply(object p1, object p2)
       {
-        return (object) this.apply((string) p1, (scala.collection.Seq) p2);
+        return this.apply((string) p1, (scala.collection.Seq) p2);
       }
 
       [HideFromJava]
@@ -107,10 +107,9 @@ namespace com.twitter.penguin.korean.v1.tools
       [HideFromJava]
       object IObjectReference.GetRealObject(StreamingContext context)
       {
-        CreateParsingGoldenset.ParsingExampleCompanion companion = this;
-        if (((object) ((object) companion).GetType()).Equals((object) typeof (CreateParsingGoldenset.ParsingExampleCompanion)))
+        if (this.GetType().Equals(typeof (CreateParsingGoldenset.ParsingExampleCompanion)))
           return this.readResolve();
-        return (object) this;
+        return this;
       }
 
       [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
@@ -242,20 +241,20 @@ namespace com.twitter.penguin.korean.v1.tools
       [MethodImpl(MethodImplOptions.NoInlining)]
       public override bool equals(object x)
       {
-        if (object.ReferenceEquals((object) this, x))
+        if (object.ReferenceEquals(this, x))
           return true;
         CreateParsingGoldenset.ParsingExample parsingExample = x as CreateParsingGoldenset.ParsingExample;
-        if ((object) parsingExample == null)
+        if (parsingExample == null)
           return false;
         string str1 = this.text();
         string str2 = parsingExample.text();
-        if (str1 == null ? str2 != null : !java.lang.Object.instancehelper_equals((object) str1, (object) str2))
+        if (str1 == null ? str2 != null : !java.lang.Object.instancehelper_equals(str1, str2))
           return false;
         scala.collection.Seq seq1 = this.parse();
         scala.collection.Seq seq2 = parsingExample.parse();
-        if (seq1 == null ? seq2 != null : !java.lang.Object.instancehelper_equals((object) seq1, (object) seq2))
+        if (seq1 == null ? seq2 != null : !java.lang.Object.instancehelper_equals(seq1, seq2))
           return false;
-        return parsingExample.canEqual((object) this);
+        return parsingExample.canEqual(this);
       }
 
       [HideFromJava]
